@@ -28,7 +28,7 @@ public class lenguaje : MonoBehaviour
 		if (lang == "Spanish") {
 			ayuda.text = "Toca para iniciar";
 			ayuda2.text = "Haz coincidir la aguja con el color correcto";
-			facil.text = "Facíl";
+			facil.text = "Fácil";
 			medium.text = "Medio";
 			hard.text = "Hardcore";
 			points.text = "Puntaje";
@@ -36,7 +36,7 @@ public class lenguaje : MonoBehaviour
 		} else {
 			// English fallback for all but Spanish; the later language blocks overwrite it, so
 			// they must stay after it.
-			ayuda.text = "Tap to star";
+			ayuda.text = "Tap to start";
 			ayuda2.text = "Match the dial with correct color";
 			facil.text = "Easy";
 			medium.text = "Medium";
